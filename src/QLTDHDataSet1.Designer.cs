@@ -2,12 +2,6 @@ namespace HT_NhomNguoiDung {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("QLTDHDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class QLTDHDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -115,6 +109,23 @@ namespace HT_NhomNguoiDung {
             private global::System.Data.DataColumn columnSuaDiem;
             
             private global::System.Data.DataColumn columnTimKiem;
+            
+            private NhomNguoiDung_SinhVienRowChangeEventHandler j;
+            
+            private NhomNguoiDung_SinhVienRowChangeEventHandler k;
+            
+            private NhomNguoiDung_SinhVienRowChangeEventHandler l;
+            
+            private NhomNguoiDung_SinhVienRowChangeEventHandler m;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NhomNguoiDung_SinhVienDataTable() {
+                this.TableName = "NhomNguoiDung_SinhVien";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event NhomNguoiDung_SinhVienRowChangeEventHandler NhomNguoiDung_SinhVienRowChanged {
@@ -457,6 +468,52 @@ namespace HT_NhomNguoiDung {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveNhomNguoiDung_SinhVienRow(NhomNguoiDung_SinhVienRow row) {
                 this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class NhomNguoiDung_SinhVienRow : global::System.Data.DataRow {
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal NhomNguoiDung_SinhVienRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class NhomNguoiDung_SinhVienRowChangeEvent : global::System.EventArgs {
+            
+            private NhomNguoiDung_SinhVienRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NhomNguoiDung_SinhVienRowChangeEvent(NhomNguoiDung_SinhVienRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NhomNguoiDung_SinhVienRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

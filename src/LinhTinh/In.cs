@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace LinhTinh
+{
+    public static class In
+    {
+        /// <summary>
+        /// In danh sách của lưới trên trang ngang, dưới tiêu đề: mọi dòng, các cột đang hiện với tiêu đề cột.
+        /// Mở bản xem trước, từ đó người dùng in ra máy in.
+        /// </summary>
+        public static void InDSNgang(GridControl grid, string tieuDe)
+        {
+            GridView view = (GridView)grid.MainView;
+            List<GridColumn> columns = view.VisibleColumns;
+            int nextRow = 0;
+            using (PrintDocument document = new PrintDocument())
+            using (Font titleFont = new Font(FontFamily.GenericSansSerif, 14, FontStyle.Bold))
+            using (Font font = new Font(FontFamily.GenericSansSerif, 6))
+            {
+                document.DocumentName = tieuDe;
+                document.DefaultPageSettings.Landscape = true;
+                document.BeginPrint += (sender, e) => nextRow = 0;
+                document.PrintPage += (sender, e) =>
+                {
+                    Rectangle bounds = e.MarginBounds;
+                    float scale = Math.Min(1f, bounds.Width / (float)columns.Sum(column => column.Width));
+                    float rowHeight = font.GetHeight(e.Graphics) + 4;
+                    float y = bounds.Top;
+                    e.Graphics.DrawString(tieuDe, titleFont, Brushes.Black, bounds.Left, y);
+                    y += titleFont.GetHeight(e.Graphics) * 2;
+                    DrawRow(e.Graphics, font, columns.Select(column => column.GetCaption()), columns, scale, bounds.Left, y, rowHeight);
+                    y += rowHeight;
+                    for (; nextRow < view.DataRowCount && y + rowHeight <= bounds.Bottom; nextRow++, y += rowHeight)
+                    {
+                        int row = nextRow;
+                        DrawRow(e.Graphics, font, columns.Select(column => Convert.ToString(view.GetRowCellValue(row, column))), columns, scale, bounds.Left, y, rowHeight);
+                    }
+                    e.HasMorePages = nextRow < view.DataRowCount;
+                };
+                using (PrintPreviewDialog preview = new PrintPreviewDialog())
+                {
+                    preview.Document = document;
+                    preview.WindowState = FormWindowState.Maximized;
+                    preview.ShowDialog();
+                }
+            }
+        }
+
+        private static void DrawRow(Graphics graphics, Font font, IEnumerable<string> texts, List<GridColumn> columns, float scale, float x, float y, float height)
+        {
+            int index = 0;
+            foreach (string text in texts)
+            {
+                RectangleF cell = new RectangleF(x, y, columns[index++].Width * scale, height);
+                graphics.DrawRectangle(Pens.Black, cell.X, cell.Y, cell.Width, cell.Height);
+                graphics.DrawString(text, font, Brushes.Black, cell);
+                x += cell.Width;
+            }
+        }
+    }
+}
