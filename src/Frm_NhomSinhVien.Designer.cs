@@ -175,6 +175,7 @@ namespace HT_NhomNguoiDung
             this.bttXoa.Glyph = ((System.Drawing.Image)(resources.GetObject("bttXoa.Glyph")));
             this.bttXoa.Id = 0;
             this.bttXoa.Name = "bttXoa";
+            this.bttXoa.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bttXoa_ItemClick);
             // 
             // bttLuu
             // 
@@ -182,6 +183,7 @@ namespace HT_NhomNguoiDung
             this.bttLuu.Glyph = ((System.Drawing.Image)(resources.GetObject("bttLuu.Glyph")));
             this.bttLuu.Id = 1;
             this.bttLuu.Name = "bttLuu";
+            this.bttLuu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bttLuu_ItemClick);
             // 
             // bttNapLai
             // 
@@ -189,6 +191,7 @@ namespace HT_NhomNguoiDung
             this.bttNapLai.Glyph = ((System.Drawing.Image)(resources.GetObject("bttNapLai.Glyph")));
             this.bttNapLai.Id = 2;
             this.bttNapLai.Name = "bttNapLai";
+            this.bttNapLai.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bttNapLai_ItemClick);
             // 
             // bttIn
             // 
@@ -196,6 +199,7 @@ namespace HT_NhomNguoiDung
             this.bttIn.Glyph = ((System.Drawing.Image)(resources.GetObject("bttIn.Glyph")));
             this.bttIn.Id = 3;
             this.bttIn.Name = "bttIn";
+            this.bttIn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bttIn_ItemClick);
             // 
             // bttXuat
             // 
@@ -203,6 +207,7 @@ namespace HT_NhomNguoiDung
             this.bttXuat.Glyph = ((System.Drawing.Image)(resources.GetObject("bttXuat.Glyph")));
             this.bttXuat.Id = 6;
             this.bttXuat.Name = "bttXuat";
+            this.bttXuat.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bttXuat_ItemClick);
             // 
             // bar3
             // 

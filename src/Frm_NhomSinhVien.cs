@@ -16,6 +16,61 @@ namespace HT_NhomNguoiDung
             // appending duplicates.
             this.nhomNguoiDung_SinhVienTableAdapter.Fill(this.qLTDHDataSet.NhomNguoiDung_SinhVien);
         }
+
+        private void bttLuu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                this.nhomNguoiDung_SinhVienTableAdapter.Update(this.qLTDHDataSet.NhomNguoiDung_SinhVien);
+            }
+            catch
+            {
+            }
+        }
+
+        private void bttXoa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                LinhTinh.KiemTraXoa.Xoa(advBandedGridView1);
+            }
+            catch
+            {
+            }
+        }
+
+        private void bttNapLai_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                Frm_NhomSinhVien_Load(sender, e);
+            }
+            catch
+            {
+            }
+        }
+
+        private void bttIn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                LinhTinh.In.InDSNgang(gridControl1, "Danh mục phân quyền sinh viên");
+            }
+            catch
+            {
+            }
+        }
+
+        private void bttXuat_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                LinhTinh.Excel.Xuat(advBandedGridView1, "NhomSinhVien_");
+            }
+            catch
+            {
+            }
+        }
     }
 }
 #pragma warning restore 1591

@@ -30,18 +30,19 @@ namespace LinhTinh
                 document.BeginPrint += (sender, e) => nextRow = 0;
                 document.PrintPage += (sender, e) =>
                 {
-                    Rectangle bounds = e.MarginBounds;
+                    // Mono keeps a landscape page's bounds upright and draws nothing past them.
+                    Rectangle bounds = Rectangle.Intersect(e.MarginBounds, e.PageBounds);
                     float scale = Math.Min(1f, bounds.Width / (float)columns.Sum(column => column.Width));
                     float rowHeight = font.GetHeight(e.Graphics) + 4;
                     float y = bounds.Top;
                     e.Graphics.DrawString(tieuDe, titleFont, Brushes.Black, bounds.Left, y);
                     y += titleFont.GetHeight(e.Graphics) * 2;
-                    DrawRow(e.Graphics, font, columns.Select(column => column.GetCaption()), columns, scale, bounds.Left, y, rowHeight);
+                    DrawRow(e.Graphics, font, columns.Select(column => column.GetCaption()), columns, scale, bounds.Left, y);
                     y += rowHeight;
                     for (; nextRow < view.DataRowCount && y + rowHeight <= bounds.Bottom; nextRow++, y += rowHeight)
                     {
                         int row = nextRow;
-                        DrawRow(e.Graphics, font, columns.Select(column => Convert.ToString(view.GetRowCellValue(row, column))), columns, scale, bounds.Left, y, rowHeight);
+                        DrawRow(e.Graphics, font, columns.Select(column => Text(view.GetRowCellValue(row, column))), columns, scale, bounds.Left, y);
                     }
                     e.HasMorePages = nextRow < view.DataRowCount;
                 };
@@ -49,20 +50,33 @@ namespace LinhTinh
                 {
                     preview.Document = document;
                     preview.WindowState = FormWindowState.Maximized;
+                    // The print button of Mono's preview dialog, a ToolBar's first button, does not print by itself.
+                    foreach (ToolBar toolBar in preview.Controls.OfType<ToolBar>())
+                        toolBar.ButtonClick += (sender, e) =>
+                        {
+                            if (toolBar.Buttons.IndexOf(e.Button) == 0)
+                            {
+                                document.PrintController = new StandardPrintController();
+                                document.Print();
+                            }
+                        };
                     preview.ShowDialog();
                 }
             }
         }
 
-        private static void DrawRow(Graphics graphics, Font font, IEnumerable<string> texts, List<GridColumn> columns, float scale, float x, float y, float height)
+        private static string Text(object value)
+        {
+            return value is bool ? ((bool)value ? "x" : "") : Convert.ToString(value);
+        }
+
+        private static void DrawRow(Graphics graphics, Font font, IEnumerable<string> texts, List<GridColumn> columns, float scale, float x, float y)
         {
             int index = 0;
             foreach (string text in texts)
             {
-                RectangleF cell = new RectangleF(x, y, columns[index++].Width * scale, height);
-                graphics.DrawRectangle(Pens.Black, cell.X, cell.Y, cell.Width, cell.Height);
-                graphics.DrawString(text, font, Brushes.Black, cell);
-                x += cell.Width;
+                graphics.DrawString(text, font, Brushes.Black, x, y);
+                x += columns[index++].Width * scale;
             }
         }
     }

@@ -18,33 +18,49 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : UserControl, ISupportInitialize
     {
-        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false };
+        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, ColumnHeadersVisible = false };
+
+        // The column headers, and below them DevExpress's new item row, in which the user types a new record that is
+        // added to the data source when the user leaves the row. Mono's DataGridView fails to add rows to a bound list.
+        internal readonly DataGridView Header = new DataGridView { Dock = DockStyle.Top, AllowUserToAddRows = false, ScrollBars = ScrollBars.None };
 
         public GridControl()
         {
             Controls.Add(Grid);
+            Controls.Add(Header);
+            Grid.Scroll += (sender, e) => Header.HorizontalScrollingOffset = Grid.HorizontalScrollingOffset;
+            Header.ColumnWidthChanged += (sender, e) => Grid.Columns[e.Column.Index].Width = e.Column.Width;
+            Header.Enter += (sender, e) => Grid.ClearSelection();
+            Header.Leave += (sender, e) => AddNewItem();
         }
 
         public object DataSource
         {
             get { return Grid.DataSource; }
-            set
-            {
-                Grid.DataSource = value;
-                IBindingList list = value as IBindingList;
-                if (list != null)
-                    list.ListChanged += OnListChanged;
-            }
+            set { Grid.DataSource = value; }
         }
 
-        // Mono's DataGridView loses track of its rows when the list is refilled while its new row is
-        // current, so the new row is taken away until the refill is over.
-        private void OnListChanged(object sender, ListChangedEventArgs e)
+        private void AddNewItem()
         {
-            if (e.ListChangedType == ListChangedType.Reset && Grid.AllowUserToAddRows && Grid.IsHandleCreated)
+            Header.EndEdit();
+            if (Header.Rows.Count == 0 || Header.Rows[0].Cells.Cast<DataGridViewCell>().All(cell => cell.Value == null))
+                return;
+            PropertyDescriptorCollection fields = ListBindingHelper.GetListItemProperties(DataSource);
+            IEditableObject item = (IEditableObject)((IBindingList)ListBindingHelper.GetList(DataSource)).AddNew();
+            try
             {
-                Grid.AllowUserToAddRows = false;
-                Grid.BeginInvoke((Action)(() => Grid.AllowUserToAddRows = true));
+                foreach (DataGridViewCell cell in Header.Rows[0].Cells)
+                    if (cell.Value != null)
+                        fields.Find(cell.OwningColumn.DataPropertyName, false).SetValue(item, cell.Value);
+                item.EndEdit();
+                ((CurrencyManager)Grid.BindingContext[DataSource]).Refresh();
+                foreach (DataGridViewCell cell in Header.Rows[0].Cells)
+                    cell.Value = null;
+            }
+            catch (Exception e)
+            {
+                item.CancelEdit();
+                MessageBox.Show(e.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -118,7 +134,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int DataRowCount
         {
-            get { return GridControl.Grid.Rows.Cast<DataGridViewRow>().Count(row => !row.IsNewRow); }
+            get { return GridControl.Grid.Rows.Count; }
         }
 
         public int SelectedRowsCount
@@ -129,21 +145,26 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Builds the grid's columns once the view and its columns are set up.</summary>
         public override void EndInit()
         {
-            DataGridView grid = GridControl.Grid;
-            PropertyDescriptorCollection fields = ListBindingHelper.GetListItemProperties(grid.DataSource);
-            grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None;
-            foreach (GridColumn column in VisibleColumns)
+            PropertyDescriptorCollection fields = ListBindingHelper.GetListItemProperties(GridControl.DataSource);
+            foreach (DataGridView grid in new[] { GridControl.Header, GridControl.Grid })
             {
-                PropertyDescriptor field = fields.Find(column.FieldName, false);
-                DataGridViewColumn gridColumn = field != null && field.PropertyType == typeof(bool)
-                    ? new DataGridViewCheckBoxColumn()
-                    : (DataGridViewColumn)new DataGridViewTextBoxColumn();
-                gridColumn.Name = column.Name;
-                gridColumn.DataPropertyName = column.FieldName;
-                gridColumn.HeaderText = column.GetCaption();
-                gridColumn.Width = column.Width;
-                grid.Columns.Add(gridColumn);
+                foreach (GridColumn column in VisibleColumns)
+                {
+                    PropertyDescriptor field = fields.Find(column.FieldName, false);
+                    DataGridViewColumn gridColumn = field != null && field.PropertyType == typeof(bool)
+                        ? new DataGridViewCheckBoxColumn()
+                        : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                    gridColumn.Name = column.Name;
+                    gridColumn.DataPropertyName = column.FieldName;
+                    gridColumn.HeaderText = column.GetCaption();
+                    gridColumn.Width = column.Width;
+                    grid.Columns.Add(gridColumn);
+                }
             }
+            DataGridView header = GridControl.Header;
+            if (OptionsView.NewItemRowPosition != NewItemRowPosition.None)
+                header.Rows.Add();
+            header.Height = header.ColumnHeadersHeight + header.Rows.Count * header.RowTemplate.Height + 3;
         }
 
         public object GetRowCellValue(int rowHandle, GridColumn column)
@@ -153,10 +174,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int[] GetSelectedRows()
         {
-            DataGridView grid = GridControl.Grid;
-            return grid.SelectedCells.Cast<DataGridViewCell>().Select(cell => cell.RowIndex)
-                .Concat(grid.SelectedRows.Cast<DataGridViewRow>().Select(row => row.Index))
-                .Where(index => index >= 0 && !grid.Rows[index].IsNewRow).Distinct().OrderBy(index => index).ToArray();
+            return GridControl.Grid.SelectedCells.Cast<DataGridViewCell>().Select(cell => cell.RowIndex).Distinct().OrderBy(index => index).ToArray();
         }
 
         /// <summary>Deletes the selected rows from the data source, so that a DataTable marks them deleted.</summary>
@@ -219,9 +237,9 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
         public override void EndInit()
         {
+            GridControl.Header.ColumnHeadersHeight *= 2;
+            GridControl.Header.CellPainting += PaintHeader;
             base.EndInit();
-            GridControl.Grid.ColumnHeadersHeight *= 2;
-            GridControl.Grid.CellPainting += PaintHeader;
         }
 
         // Draws a column's caption under its band's caption, which spans the band's columns.
