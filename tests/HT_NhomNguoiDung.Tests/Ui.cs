@@ -101,7 +101,10 @@ static class Ui
         if (grid.EditingControl != null)
             grid.EditingControl.Text = Convert.ToString(value);
         else
-            grid.CurrentCell.Value = value;
+        {
+            ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = value;
+            grid.NotifyCurrentCellDirty(true);
+        }
         grid.EndEdit();
     }
 
