@@ -10,8 +10,8 @@ if [ -n "$missing" ]; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends $missing
 fi
-lpstat -r >/dev/null 2>&1 || service cups start
-for attempt in $(seq 30); do lpstat -r >/dev/null 2>&1 && break; sleep 1; done
+lpstat -r 2>/dev/null | grep -q "is running" || service cups start
+for attempt in $(seq 30); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 1; done
 if ! lpstat -p PDF >/dev/null 2>&1; then
     lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
 fi
