@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -165,6 +166,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (OptionsView.NewItemRowPosition != NewItemRowPosition.None)
                 header.Rows.Add();
             header.Height = header.ColumnHeadersHeight + header.Rows.Count * header.RowTemplate.Height + 3;
+            // Mono's DataGridView loses its rows when the table is cleared while a cell is being edited, so the
+            // editor is closed first, as DevExpress closes it when the data are loaded again.
+            DataView data = (GridControl.DataSource as BindingSource)?.List as DataView;
+            if (data != null)
+                data.Table.TableClearing += (sender, e) => GridControl.Grid.CancelEdit();
         }
 
         public object GetRowCellValue(int rowHandle, GridColumn column)
@@ -181,6 +187,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void DeleteSelectedRows()
         {
             IList list = ListBindingHelper.GetList(GridControl.DataSource) as IList;
+            GridControl.Grid.EndEdit();
             foreach (int rowHandle in GetSelectedRows().Reverse())
                 list.RemoveAt(rowHandle);
         }

@@ -70,6 +70,7 @@ public class FrmNhomHeThongTests
             Ui.Type(grid, Ui.Row(grid, "NVHT"), "TenNhom", "Chưa lưu");
             Ui.LeaveRow(grid, Ui.Row(grid, "QTHT"));
             Ui.Execute("UPDATE NhomNguoiDung_HeThong SET TenNhom = 'Đổi ở máy khác' WHERE HT_MaNhom = 'QTHT'");
+            Ui.Type(grid, Ui.Row(grid, "QTHT"), "TenNhom", "Đang gõ", stayInCell: true);
             Ui.Click(form, "bttNapLai");
             Assert.Equal("Nhân viên hệ thống", grid.Rows[Ui.Row(grid, "NVHT")].Cells[1].Value);
             Assert.Equal("Đổi ở máy khác", grid.Rows[Ui.Row(grid, "QTHT")].Cells[1].Value);
@@ -82,13 +83,14 @@ public class FrmNhomHeThongTests
         Ui.Run(new string[0], form =>
         {
             DataGridView grid = Ui.Grid(form);
-            Ui.LeaveRow(grid, Ui.Row(grid, "NVHT"));
+            Ui.Type(grid, Ui.Row(grid, "NVHT"), "TenNhom", "Đang gõ", stayInCell: true);
             Ui.OnDialog(dialog => Ui.Press(dialog, "Yes"));
             Ui.Click(form, "bttXoa");
             Assert.Equal(new[] { "QTHT" }, Ui.Keys(grid));
             Ui.Click(form, "bttLuu");
         });
         Assert.Equal(new object[] { 0L, 1L }, new[] { "NVHT", "QTHT" }.Select(key => Ui.Execute("SELECT COUNT(*) FROM NhomNguoiDung_HeThong WHERE HT_MaNhom = '" + key + "'")));
+        Assert.Equal("Quản trị hệ thống", Ui.Execute("SELECT TenNhom FROM NhomNguoiDung_HeThong WHERE HT_MaNhom = 'QTHT'"));
     }
 
     [Fact]

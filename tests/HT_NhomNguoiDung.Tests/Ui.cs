@@ -92,8 +92,9 @@ static class Ui
         All(dialog).OfType<Button>().Single(button => button.Text.Replace("&", "") == buttonText).PerformClick();
     }
 
-    /// <summary>Types the value into the cell, as the user does before leaving the row.</summary>
-    public static void Type(DataGridView grid, int row, string field, object value)
+    /// <summary>Types the value into the cell, as the user does before leaving the row; unless asked to
+    /// stay in the cell, it ends the cell's edit.</summary>
+    public static void Type(DataGridView grid, int row, string field, object value, bool stayInCell = false)
     {
         grid.Focus();
         grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().Single(cell => cell.OwningColumn.DataPropertyName == field);
@@ -105,7 +106,8 @@ static class Ui
             ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = value;
             grid.NotifyCurrentCellDirty(true);
         }
-        grid.EndEdit();
+        if (!stayInCell)
+            grid.EndEdit();
     }
 
     /// <summary>Moves to another row, which commits the row being edited.</summary>
