@@ -23,7 +23,7 @@ namespace LinhTinh
             int nextRow = 0;
             using (PrintDocument document = new PrintDocument())
             using (Font titleFont = new Font(FontFamily.GenericSansSerif, 14, FontStyle.Bold))
-            using (Font font = new Font(FontFamily.GenericSansSerif, 6))
+            using (Font fullSize = new Font(FontFamily.GenericSansSerif, 7))
             {
                 document.DocumentName = tieuDe;
                 document.DefaultPageSettings.Landscape = true;
@@ -33,16 +33,23 @@ namespace LinhTinh
                     // Mono keeps a landscape page's bounds upright and draws nothing past them.
                     Rectangle bounds = Rectangle.Intersect(e.MarginBounds, e.PageBounds);
                     float scale = Math.Min(1f, bounds.Width / (float)columns.Sum(column => column.Width));
-                    float rowHeight = font.GetHeight(e.Graphics) + 4;
-                    float y = bounds.Top;
-                    e.Graphics.DrawString(tieuDe, titleFont, Brushes.Black, bounds.Left, y);
-                    y += titleFont.GetHeight(e.Graphics) * 2;
-                    DrawRow(e.Graphics, font, columns.Select(column => column.GetCaption()), columns, scale, bounds.Left, y);
-                    y += rowHeight;
-                    for (; nextRow < view.DataRowCount && y + rowHeight <= bounds.Bottom; nextRow++, y += rowHeight)
+                    // The text is made small enough for every caption and value to fit in its column.
+                    float fit = columns.Min(column => column.Width * scale / new[] { column.GetCaption() }
+                        .Concat(Enumerable.Range(0, view.DataRowCount).Select(row => Text(view.GetRowCellValue(row, column))))
+                        .Max(text => e.Graphics.MeasureString(text + " ", fullSize).Width));
+                    using (Font font = new Font(fullSize.FontFamily, fullSize.Size * Math.Min(1f, fit)))
                     {
-                        int row = nextRow;
-                        DrawRow(e.Graphics, font, columns.Select(column => Text(view.GetRowCellValue(row, column))), columns, scale, bounds.Left, y);
+                        float rowHeight = font.GetHeight(e.Graphics) + 4;
+                        float y = bounds.Top;
+                        e.Graphics.DrawString(tieuDe, titleFont, Brushes.Black, bounds.Left, y);
+                        y += titleFont.GetHeight(e.Graphics) * 2;
+                        DrawRow(e.Graphics, font, columns.Select(column => column.GetCaption()), columns, scale, bounds.Left, y);
+                        y += rowHeight;
+                        for (; nextRow < view.DataRowCount && y + rowHeight <= bounds.Bottom; nextRow++, y += rowHeight)
+                        {
+                            int row = nextRow;
+                            DrawRow(e.Graphics, font, columns.Select(column => Text(view.GetRowCellValue(row, column))), columns, scale, bounds.Left, y);
+                        }
                     }
                     e.HasMorePages = nextRow < view.DataRowCount;
                 };
