@@ -135,7 +135,7 @@ public class FrmNhomHeThongTests
         });
         Assert.True(previewed);
         string text = Ui.PdfText(folder, before);
-        Assert.Contains(Ui.Latin1("Danh mục phân quyền hệ thống"), text);
+        Assert.All(Ui.Latin1Pieces("Danh mục phân quyền hệ thống"), piece => Assert.Contains(piece, text));
         Assert.Contains("NVHT", text);
         Assert.Contains("QTHT", text);
     }

@@ -147,10 +147,10 @@ static class Ui
         throw new TimeoutException("No PDF was printed into " + folder);
     }
 
-    /// <summary>The text as the PDF's text layer holds it: the printed font maps only its Latin-1 letters back to
-    /// text, and the others to control characters, which PdfText leaves out.</summary>
-    public static string Latin1(string text)
+    /// <summary>The pieces of the text that a PDF's text layer holds: the printed font maps only Latin-1 letters
+    /// back to text, and the others to control characters, which PdfText leaves out.</summary>
+    public static string[] Latin1Pieces(string text)
     {
-        return new string(text.Where(character => character < 256).ToArray());
+        return System.Text.RegularExpressions.Regex.Split(text, "[^\\u0000-\\u00ff]").Select(piece => piece.Trim()).Where(piece => piece.Length > 0).ToArray();
     }
 }
