@@ -19,18 +19,27 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : UserControl, ISupportInitialize
     {
-        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, ColumnHeadersVisible = false };
+        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, ColumnHeadersVisible = false, ScrollBars = ScrollBars.Vertical };
 
         // The column headers, and below them DevExpress's new item row, in which the user types a new record that is
         // added to the data source when the user leaves the row. Mono's DataGridView fails to add rows to a bound list.
+        // Both grids are as wide as their columns, and the control scrolls them sideways together.
         internal readonly DataGridView Header = new DataGridView { Dock = DockStyle.Top, AllowUserToAddRows = false, ScrollBars = ScrollBars.None };
+
+        private readonly Panel content = new Panel();
 
         public GridControl()
         {
-            Controls.Add(Grid);
-            Controls.Add(Header);
-            Grid.Scroll += (sender, e) => Header.HorizontalScrollingOffset = Grid.HorizontalScrollingOffset;
-            Header.ColumnWidthChanged += (sender, e) => Grid.Columns[e.Column.Index].Width = e.Column.Width;
+            AutoScroll = true;
+            content.Controls.Add(Grid);
+            content.Controls.Add(Header);
+            Controls.Add(content);
+            Resize += (sender, e) => FitWidth();
+            Header.ColumnWidthChanged += (sender, e) =>
+            {
+                Grid.Columns[e.Column.Index].Width = e.Column.Width;
+                FitWidth();
+            };
             Header.Enter += (sender, e) => Grid.ClearSelection();
             Header.Leave += (sender, e) => AddNewItem();
         }
@@ -39,6 +48,18 @@ namespace DevExpress.XtraGrid
         {
             get { return Grid.DataSource; }
             set { Grid.DataSource = value; }
+        }
+
+        public BaseView MainView { get; set; }
+        public object MenuManager { get; set; }
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+
+        internal void FitWidth()
+        {
+            int width = Header.RowHeadersWidth + Header.Columns.Cast<DataGridViewColumn>().Sum(column => column.Width) + SystemInformation.VerticalScrollBarWidth + 4;
+            content.Size = width > ClientSize.Width
+                ? new Size(width, ClientSize.Height - SystemInformation.HorizontalScrollBarHeight)
+                : ClientSize;
         }
 
         private void AddNewItem()
@@ -54,6 +75,7 @@ namespace DevExpress.XtraGrid
                     if (cell.Value != null)
                         fields.Find(cell.OwningColumn.DataPropertyName, false).SetValue(item, cell.Value);
                 item.EndEdit();
+                // Mono's DataGridView shows the new item twice until its rows are read again.
                 ((CurrencyManager)Grid.BindingContext[DataSource]).Refresh();
                 foreach (DataGridViewCell cell in Header.Rows[0].Cells)
                     cell.Value = null;
@@ -64,10 +86,6 @@ namespace DevExpress.XtraGrid
                 MessageBox.Show(e.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
-
-        public BaseView MainView { get; set; }
-        public object MenuManager { get; set; }
-        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
 
         public void BeginInit()
         {
@@ -166,6 +184,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (OptionsView.NewItemRowPosition != NewItemRowPosition.None)
                 header.Rows.Add();
             header.Height = header.ColumnHeadersHeight + header.Rows.Count * header.RowTemplate.Height + 3;
+            GridControl.FitWidth();
             // Mono's DataGridView loses its rows when the table is cleared while a cell is being edited, so the
             // editor is closed first, as DevExpress closes it when the data are loaded again.
             DataView data = (GridControl.DataSource as BindingSource)?.List as DataView;
