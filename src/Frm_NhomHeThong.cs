@@ -23,11 +23,14 @@ namespace HT_NhomNguoiDung
             {
                 // Update writes each row according to its state, as an insert, update or delete,
                 // then accepts the changes. Edits, new rows and deletions in the grid reach the
-                // database only here.
+                // database only here; the cell and row being edited are posted first.
+                advBandedGridView_Nhom.CloseEditor();
+                advBandedGridView_Nhom.UpdateCurrentRow();
                 this.nhomNguoiDung_HeThongTableAdapter.Update(this.qLTDHDataSet.NhomNguoiDung_HeThong);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -37,8 +40,9 @@ namespace HT_NhomNguoiDung
             {
                 LinhTinh.KiemTraXoa.Xoa(advBandedGridView_Nhom);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -50,8 +54,9 @@ namespace HT_NhomNguoiDung
                 // filling, so any edits not yet saved are discarded.
                 Frm_NhomHeThong_Load(sender, e);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -61,8 +66,9 @@ namespace HT_NhomNguoiDung
             {
                 LinhTinh.In.InDSNgang(gridControl_Nhom, "Danh mục phân quyền hệ thống");
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -72,8 +78,9 @@ namespace HT_NhomNguoiDung
             {
                 LinhTinh.Excel.Xuat(advBandedGridView_Nhom, "NhomHeThong_");
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

@@ -1,4 +1,6 @@
 #pragma warning disable 1591
+using System;
+using System.Windows.Forms;
 
 namespace HT_NhomNguoiDung
 {
@@ -21,10 +23,13 @@ namespace HT_NhomNguoiDung
         {
             try
             {
+                advBandedGridView1.CloseEditor();
+                advBandedGridView1.UpdateCurrentRow();
                 this.nhomNguoiDung_SinhVienTableAdapter.Update(this.qLTDHDataSet.NhomNguoiDung_SinhVien);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -34,8 +39,9 @@ namespace HT_NhomNguoiDung
             {
                 LinhTinh.KiemTraXoa.Xoa(advBandedGridView1);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -45,8 +51,9 @@ namespace HT_NhomNguoiDung
             {
                 Frm_NhomSinhVien_Load(sender, e);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -56,8 +63,9 @@ namespace HT_NhomNguoiDung
             {
                 LinhTinh.In.InDSNgang(gridControl1, "Danh mục phân quyền sinh viên");
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -67,8 +75,9 @@ namespace HT_NhomNguoiDung
             {
                 LinhTinh.Excel.Xuat(advBandedGridView1, "NhomSinhVien_");
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

@@ -62,7 +62,7 @@ namespace DevExpress.XtraGrid
                 : ClientSize;
         }
 
-        private void AddNewItem()
+        internal void AddNewItem()
         {
             Header.EndEdit();
             if (Header.Rows.Count == 0 || Header.Rows[0].Cells.Cast<DataGridViewCell>().All(cell => cell.Value == null))
@@ -200,6 +200,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int[] GetSelectedRows()
         {
             return GridControl.Grid.SelectedCells.Cast<DataGridViewCell>().Select(cell => cell.RowIndex).Distinct().OrderBy(index => index).ToArray();
+        }
+
+        /// <summary>Posts the value of the cell being edited to its row.</summary>
+        public void CloseEditor()
+        {
+            GridControl.Grid.EndEdit();
+        }
+
+        /// <summary>Ends the focused row's edit, so that the data source takes its values; a record being typed
+        /// into the new item row is added.</summary>
+        public void UpdateCurrentRow()
+        {
+            ((CurrencyManager)GridControl.Grid.BindingContext[GridControl.DataSource]).EndCurrentEdit();
+            if (GridControl.Header.ContainsFocus)
+                GridControl.AddNewItem();
         }
 
         /// <summary>Deletes the selected rows from the data source, so that a DataTable marks them deleted.</summary>

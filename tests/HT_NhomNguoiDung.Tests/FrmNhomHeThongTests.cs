@@ -45,6 +45,35 @@ public class FrmNhomHeThongTests
     }
 
     [Fact]
+    public void Luu_PostsTheCellStillBeingEdited()
+    {
+        Ui.Run(new string[0], form =>
+        {
+            DataGridView grid = Ui.Grid(form);
+            Ui.Type(grid, Ui.Row(grid, "NVHT"), "TenNhom", "Nhân viên", stayInCell: true);
+            Ui.Click(form, "bttLuu");
+        });
+        Assert.Equal("Nhân viên", Ui.Execute("SELECT TenNhom FROM NhomNguoiDung_HeThong WHERE HT_MaNhom = 'NVHT'"));
+    }
+
+    [Fact]
+    public void Luu_OfARowChangedMeanwhileInTheDatabase_ShowsTheError()
+    {
+        string refusal = null;
+        Ui.Run(new string[0], form =>
+        {
+            DataGridView grid = Ui.Grid(form);
+            Ui.Type(grid, Ui.Row(grid, "NVHT"), "TenNhom", "Nhân viên");
+            Ui.LeaveRow(grid, Ui.Row(grid, "QTHT"));
+            Ui.Execute("UPDATE NhomNguoiDung_HeThong SET TenNhom = 'Đổi ở máy khác' WHERE HT_MaNhom = 'NVHT'");
+            Ui.OnDialog(dialog => { refusal = dialog.Text; Ui.Press(dialog, "OK"); });
+            Ui.Click(form, "bttLuu");
+        });
+        Assert.Equal("Lỗi", refusal);
+        Assert.Equal("Đổi ở máy khác", Ui.Execute("SELECT TenNhom FROM NhomNguoiDung_HeThong WHERE HT_MaNhom = 'NVHT'"));
+    }
+
+    [Fact]
     public void NewRowWithoutKey_IsRefusedByTheTable_AndNothingOfItIsWritten()
     {
         string refusal = null;

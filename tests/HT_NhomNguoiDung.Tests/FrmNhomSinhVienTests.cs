@@ -23,7 +23,7 @@ public class FrmNhomSinhVienTests
     }
 
     [Fact]
-    public void Luu_WritesAnEditedCellAndANewRowThroughTheSinhVienAdapter()
+    public void Luu_WritesAnEditedCellAndANewRowStillBeingTypedThroughTheSinhVienAdapter()
     {
         Ui.Run(new[] { "SinhVien" }, form =>
         {
@@ -31,8 +31,7 @@ public class FrmNhomSinhVienTests
             Ui.Type(grid, Ui.Row(grid, "GV"), "XemKhoa", true);
             Ui.LeaveRow(grid, Ui.Row(grid, "QLSV"));
             Ui.Type(Ui.NewItemRow(form), 0, "SV_MaNhom", "CVHT");
-            Ui.Type(Ui.NewItemRow(form), 0, "TenNhom", "Cố vấn học tập");
-            Ui.LeaveRow(grid, Ui.Row(grid, "QLSV"));
+            Ui.Type(Ui.NewItemRow(form), 0, "TenNhom", "Cố vấn học tập", stayInCell: true);
             Ui.Click(form, "bttLuu");
         });
         Assert.Equal(true, Ui.Execute("SELECT XemKhoa FROM NhomNguoiDung_SinhVien WHERE SV_MaNhom = 'GV'"));
