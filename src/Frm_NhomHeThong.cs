@@ -13,8 +13,15 @@ namespace HT_NhomNguoiDung
 
         private void Frm_NhomHeThong_Load(object sender, EventArgs e)
         {
-            // The grid shows this table through the binding source, so filling it fills the grid.
-            this.nhomNguoiDung_HeThongTableAdapter.Fill(this.qLTDHDataSet.NhomNguoiDung_HeThong);
+            try
+            {
+                // The grid shows this table through the binding source, so filling it fills the grid.
+                this.nhomNguoiDung_HeThongTableAdapter.Fill(this.qLTDHDataSet.NhomNguoiDung_HeThong);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void bttLuu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -14,9 +14,16 @@ namespace HT_NhomNguoiDung
 
         private void Frm_NhomSinhVien_Load(object sender, System.EventArgs e)
         {
-            // ClearBeforeFill is true, so each fill replaces the table's rows rather than
-            // appending duplicates.
-            this.nhomNguoiDung_SinhVienTableAdapter.Fill(this.qLTDHDataSet.NhomNguoiDung_SinhVien);
+            try
+            {
+                // ClearBeforeFill is true, so each fill replaces the table's rows rather than
+                // appending duplicates.
+                this.nhomNguoiDung_SinhVienTableAdapter.Fill(this.qLTDHDataSet.NhomNguoiDung_SinhVien);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void bttLuu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

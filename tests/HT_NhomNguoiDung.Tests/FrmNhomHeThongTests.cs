@@ -27,6 +27,21 @@ public class FrmNhomHeThongTests
     }
 
     [Fact]
+    public void Open_WhenTheGroupsCannotBeRead_ShowsTheError_AndNapLaiReadsThemLater()
+    {
+        string refusal = null;
+        Ui.Execute("DROP TABLE NhomNguoiDung_HeThong");
+        Ui.OnDialog(dialog => { refusal = dialog.Text; Ui.Press(dialog, "OK"); });
+        Ui.Run(new string[0], form =>
+        {
+            Assert.Equal("Lỗi", refusal);
+            Ui.ResetDatabase();
+            Ui.Click(form, "bttNapLai");
+            Assert.Equal(2, Ui.Keys(Ui.Grid(form)).Count);
+        });
+    }
+
+    [Fact]
     public void Luu_WritesAnEditedCellAndANewRow()
     {
         Ui.Run(new string[0], form =>
