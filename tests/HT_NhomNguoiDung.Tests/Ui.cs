@@ -30,16 +30,30 @@ static class Ui
     {
         Exception failure = null;
         Timer timer = new Timer { Interval = 300 };
+        bool readyBefore = false;
         timer.Tick += (sender, e) =>
         {
+            // The body waits for two ticks in a row with the form shown and no dialog open: a tick right after a
+            // message box in Load was answered still runs inside Load.
+            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(open => open.GetType().Assembly == typeof(HT_NhomNguoiDung.Frm_NhomHeThong).Assembly);
+            bool ready = form != null && form.Visible && !Application.OpenForms.Cast<Form>().Any(open => open.Modal);
+            if (!(ready && readyBefore))
+            {
+                readyBefore = ready;
+                return;
+            }
             timer.Stop();
-            Form form = Application.OpenForms.Cast<Form>().Last(open => open.GetType().Assembly == typeof(HT_NhomNguoiDung.Frm_NhomHeThong).Assembly);
             try { body(form); }
             catch (Exception exception) { failure = exception; }
             form.Close();
         };
         timer.Start();
         typeof(HT_NhomNguoiDung.Frm_NhomHeThong).Assembly.EntryPoint.Invoke(null, new object[] { args });
+        if (timer.Enabled)
+        {
+            timer.Stop();
+            throw new Exception("The program ended before its form was shown.");
+        }
         if (failure != null)
             throw new Exception(failure.Message, failure);
     }
