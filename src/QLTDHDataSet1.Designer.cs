@@ -110,13 +110,13 @@ namespace HT_NhomNguoiDung {
             
             private global::System.Data.DataColumn columnTimKiem;
             
-            private NhomNguoiDung_SinhVienRowChangeEventHandler j;
+            private NhomNguoiDung_SinhVienRowChangeEventHandler nhomNguoiDung_SinhVienRowChanging;
             
-            private NhomNguoiDung_SinhVienRowChangeEventHandler k;
+            private NhomNguoiDung_SinhVienRowChangeEventHandler nhomNguoiDung_SinhVienRowChanged;
             
-            private NhomNguoiDung_SinhVienRowChangeEventHandler l;
+            private NhomNguoiDung_SinhVienRowChangeEventHandler nhomNguoiDung_SinhVienRowDeleting;
             
-            private NhomNguoiDung_SinhVienRowChangeEventHandler m;
+            private NhomNguoiDung_SinhVienRowChangeEventHandler nhomNguoiDung_SinhVienRowDeleted;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -130,30 +130,30 @@ namespace HT_NhomNguoiDung {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event NhomNguoiDung_SinhVienRowChangeEventHandler NhomNguoiDung_SinhVienRowChanged {
                 add {
-                    this.k += value;
+                    this.nhomNguoiDung_SinhVienRowChanged += value;
                 }
                 remove {
-                    this.k -= value;
+                    this.nhomNguoiDung_SinhVienRowChanged -= value;
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event NhomNguoiDung_SinhVienRowChangeEventHandler NhomNguoiDung_SinhVienRowDeleting {
                 add {
-                    this.l += value;
+                    this.nhomNguoiDung_SinhVienRowDeleting += value;
                 }
                 remove {
-                    this.l -= value;
+                    this.nhomNguoiDung_SinhVienRowDeleting -= value;
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event NhomNguoiDung_SinhVienRowChangeEventHandler NhomNguoiDung_SinhVienRowDeleted {
                 add {
-                    this.m += value;
+                    this.nhomNguoiDung_SinhVienRowDeleted += value;
                 }
                 remove {
-                    this.m -= value;
+                    this.nhomNguoiDung_SinhVienRowDeleted -= value;
                 }
             }
             
@@ -432,8 +432,8 @@ namespace HT_NhomNguoiDung {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.k != null)) {
-                    this.k(this, new NhomNguoiDung_SinhVienRowChangeEvent(((NhomNguoiDung_SinhVienRow)(e.Row)), e.Action));
+                if ((this.nhomNguoiDung_SinhVienRowChanged != null)) {
+                    this.nhomNguoiDung_SinhVienRowChanged(this, new NhomNguoiDung_SinhVienRowChangeEvent(((NhomNguoiDung_SinhVienRow)(e.Row)), e.Action));
                 }
             }
             
@@ -441,8 +441,8 @@ namespace HT_NhomNguoiDung {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.j != null)) {
-                    this.j(this, new NhomNguoiDung_SinhVienRowChangeEvent(((NhomNguoiDung_SinhVienRow)(e.Row)), e.Action));
+                if ((this.nhomNguoiDung_SinhVienRowChanging != null)) {
+                    this.nhomNguoiDung_SinhVienRowChanging(this, new NhomNguoiDung_SinhVienRowChangeEvent(((NhomNguoiDung_SinhVienRow)(e.Row)), e.Action));
                 }
             }
             
@@ -450,8 +450,8 @@ namespace HT_NhomNguoiDung {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.m != null)) {
-                    this.m(this, new NhomNguoiDung_SinhVienRowChangeEvent(((NhomNguoiDung_SinhVienRow)(e.Row)), e.Action));
+                if ((this.nhomNguoiDung_SinhVienRowDeleted != null)) {
+                    this.nhomNguoiDung_SinhVienRowDeleted(this, new NhomNguoiDung_SinhVienRowChangeEvent(((NhomNguoiDung_SinhVienRow)(e.Row)), e.Action));
                 }
             }
             
@@ -459,8 +459,8 @@ namespace HT_NhomNguoiDung {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.l != null)) {
-                    this.l(this, new NhomNguoiDung_SinhVienRowChangeEvent(((NhomNguoiDung_SinhVienRow)(e.Row)), e.Action));
+                if ((this.nhomNguoiDung_SinhVienRowDeleting != null)) {
+                    this.nhomNguoiDung_SinhVienRowDeleting(this, new NhomNguoiDung_SinhVienRowChangeEvent(((NhomNguoiDung_SinhVienRow)(e.Row)), e.Action));
                 }
             }
             
